@@ -6,9 +6,21 @@ using UnityEngine.UI;
 // Does the engine's part: sets up the objects a scene would hold and calls the scripts as Unity does.
 public static class Program
 {
-    // example <board title> <completed level>...
+    // example <board title> <completed level>... | example connect
     public static void Main(string[] args)
     {
+        if (args[0] == "connect")
+        {
+            var player = new GameObject();
+            player.AddComponent<PlayServices>();
+            var button = player.AddComponent<JSUseExample>();
+            button.OnGUI();
+            GUI.clickedButton = "Connect";
+            button.OnGUI();
+            GUI.clickedButton = null;
+            player.SendMessage("PlayerDisconected");
+            return;
+        }
         for (var i = 1; i < args.Length; i++)
         {
             PlayerPrefs.SetInt(args[0] + "-Grid-Level " + args[i], 1);
