@@ -60,13 +60,10 @@ public class CheckAndSetLevelCompleted_Script : MonoBehaviour
     /// </summary>
     public int getCurrentLevel (int maximumLevels, string boardSize)
     {
-        int temp;
-
         for (var i = 1; i <= maximumLevels; i++)
         {
             // Key must match the saver exactly, e.g. "5x5-Grid-Level 3".
-            temp = PlayerPrefs.GetInt(boardSize + "-Grid-Level " + i);
-            if (temp == 0)
+            if (PlayerPrefs.GetInt(boardSize + "-Grid-Level " + i) == 0)
             {
                 return (i - 1);
             }
